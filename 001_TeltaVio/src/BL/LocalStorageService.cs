@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using TeltaVio.BL.Interfaces;
 using TeltaVio.DAL.Helpers;
-using TeltaVio.DAL.Repositories;
 using TeltaVio.DAL.ResultModels.File;
 using TeltaVio.DAL.ResultModels.Folder;
 

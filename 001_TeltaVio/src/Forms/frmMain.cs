@@ -10,6 +10,7 @@ using TeltaVio.Helpers;
 using System.Net;
 using RestSharp;
 using TeltaVio.DAL.ResultModels.Folder;
+using Enums = TeltaVio.BL.Enums;
 
 namespace TeltaVio.Forms
 {

@@ -26,7 +26,7 @@ namespace TeltaVio.DAL.ResultModels.File
 		/// <summary>
 		/// Maps local file properties; unlike the folder conversion it has no null check.
 		/// </summary>
-		public static explicit operator FileObject(FileInfo fileInfo)
+		public static implicit operator FileObject(FileInfo fileInfo)
 		{
 			return new FileObject()
 			{

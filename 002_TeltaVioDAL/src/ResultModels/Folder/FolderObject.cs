@@ -26,7 +26,7 @@ namespace TeltaVio.DAL.ResultModels.Folder
 		/// <summary>
 		/// Builds a folder from a local book directory named "bookId.name".
 		/// </summary>
-		public static explicit operator FolderObject(DirectoryInfo directoryInfo)
+		public static implicit operator FolderObject(DirectoryInfo directoryInfo)
 		{
 			
 			if (directoryInfo == null)

@@ -1,0 +1,13 @@
+// SKELETON: to be filled in (issue 3)
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TeltaVio.BL.Models;
+using TeltaVio.DAL.ResultModels.Folder;
+
+namespace TeltaVio.Forms
+{
+    public partial class frmSettings : Form
+    {
+        public frmSettings() { }
+    }
+}
