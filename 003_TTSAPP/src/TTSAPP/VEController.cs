@@ -75,7 +75,7 @@ namespace TTSAPP
 
         public bool SkipBackwardsOnResume { get; set; }
 
-        public TeltaVio.TTSVoice Voice
+        public TTSVoice Voice
         {
             get
             {

@@ -1506,7 +1506,7 @@ namespace TTSAPP
         VersionInformation info = updateSC.GetLatestSEBaseVersionEXECompatible();
         Version currentVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
-        if (new Version(info.Version) > currentVersion)
+        if (new Version(info.Name) > currentVersion)
         {
           NewVersionExists = true;
         }
