@@ -68,6 +68,17 @@ namespace TTSAPP
         private int LastPhoneticId { get; set; }
         private int? ClosedStreamNumber { get; set; }
 
+        public SapiController()
+        {
+            SLVoice = new SpVoice();
+            SLPhoneticConverter = new SpPhoneConverter();
+            SLVoice.Word += SpeechLib_Word;
+            SLVoice.Sentence += SpeechLib_Sentence;
+            SLVoice.Bookmark += SpeechLib_Bookmark;
+            SLVoice.EndStream += SpeechLib_EndStream;
+            SLVoice.Phoneme += SpeechLib_Phonetic;
+        }
+
         /// <summary>
         /// This maps a SAPI Language attribute value to a name stored under a registry key. It
         /// returns "??" when the key or value is absent or empty.

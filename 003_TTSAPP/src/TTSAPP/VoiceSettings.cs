@@ -1,6 +1,8 @@
-// SKELETON (issue 4): replace
 namespace TTSAPP
 {
+    /// <summary>
+    /// The voice in use when the program closed, with its volume and speech rate.
+    /// </summary>
     public class VoiceSettings
     {
         public string ControllerId { get; set; }
