@@ -1,9 +1,17 @@
-// SKELETON (issue 5): replace
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace TTSAPP
 {
-    public partial class frmAbout : Form
+  /// <summary>
+  /// Shows the program's name and version.
+  /// </summary>
+  public partial class frmAbout : Form
+  {
+    public frmAbout()
     {
+      InitializeComponent();
+      lblVersion.Text = "Version " + Assembly.GetExecutingAssembly().GetName().Version;
     }
+  }
 }

@@ -1,9 +1,17 @@
-// SKELETON (issue 5): replace
 using System.Windows.Forms;
 
 namespace textCollector
 {
-    public partial class TextForm : Form
+  /// <summary>
+  /// Shows one collected text in full.
+  /// </summary>
+  public partial class TextForm : Form
+  {
+    public TextForm(string text)
     {
+      InitializeComponent();
+      txtText.Text = text;
+      txtText.Select(0, 0);
     }
+  }
 }
