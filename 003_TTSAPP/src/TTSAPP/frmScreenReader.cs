@@ -229,6 +229,19 @@ namespace TTSAPP
       box.Select(starts[bookmarkID], 0);
     }
 
+    /// <summary>
+    /// The toolbar gives this window the focus when its O key opens it, so a second O comes here.
+    /// </summary>
+    protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+    {
+      if (keyData == Keys.O)
+      {
+        btnRead.PerformClick();
+        return true;
+      }
+      return base.ProcessCmdKey(ref msg, keyData);
+    }
+
     private async void btnRead_Click(object sender, EventArgs e)
     {
       await ReadScreen(false);
