@@ -1,13 +1,14 @@
-// SKELETON: to be filled in (issue 3)
-using System.Collections.Generic;
 using System.Windows.Forms;
-using TeltaVio.BL.Models;
-using TeltaVio.DAL.ResultModels.Folder;
 
 namespace TeltaVio.Forms
 {
     public partial class frmAbout : Form
     {
-        public frmAbout() { }
+        public frmAbout()
+        {
+            InitializeComponent();
+
+            lblVersion.Text = "Version " + typeof(frmAbout).Assembly.GetName().Version;
+        }
     }
 }

@@ -1,13 +1,21 @@
-// SKELETON: to be filled in (issue 3)
-using System.Collections.Generic;
 using System.Windows.Forms;
-using TeltaVio.BL.Models;
-using TeltaVio.DAL.ResultModels.Folder;
+using TeltaVio.DAL.ResultModels.User;
 
 namespace TeltaVio.Forms
 {
+    /// <summary>
+    /// Shows the signed-in user's profile.
+    /// </summary>
     public partial class frmSettings : Form
     {
-        public frmSettings() { }
+        public frmSettings()
+        {
+            InitializeComponent();
+
+            UserObject user = EngineRoot.ProgramServices.User;
+            txtUserName.Text = user?.Username;
+            txtName.Text = user?.Name;
+            txtEmail.Text = user?.Email;
+        }
     }
 }
