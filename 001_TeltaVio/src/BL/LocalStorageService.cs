@@ -35,7 +35,7 @@ namespace TeltaVio.BL
         {
             // The trailing separator stops a sibling such as "C:\Store2" from passing the prefix
             // check for "C:\Store".
-            string basePath = baseDirectory.FullName.TrimEnd('\\', '/') + "\\";
+            string basePath = baseDirectory.FullName.TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             string fullPath = Path.GetFullPath(basePath + name);
             // Case is ignored because Windows paths are case-insensitive.
             if (!fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))

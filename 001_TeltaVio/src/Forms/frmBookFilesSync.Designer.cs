@@ -97,32 +97,32 @@ namespace TeltaVio.Forms
             // columnHeader1
             // 
             this.columnHeader1.Text = "Local File";
-            this.columnHeader1.Width = 300;
+            this.columnHeader1.Width = 150;
             // 
             // columnHeader2
             // 
             this.columnHeader2.Text = "Local Modified";
-            this.columnHeader2.Width = 220;
+            this.columnHeader2.Width = 130;
             // 
             // columnHeader3
             // 
             this.columnHeader3.Text = "State";
-            this.columnHeader3.Width = 160;
+            this.columnHeader3.Width = 100;
             // 
             // columnHeader4
             // 
             this.columnHeader4.Text = "Action";
-            this.columnHeader4.Width = 160;
+            this.columnHeader4.Width = 110;
             // 
             // columnHeader5
             // 
             this.columnHeader5.Text = "Server File";
-            this.columnHeader5.Width = 260;
+            this.columnHeader5.Width = 150;
             // 
             // columnHeader6
             // 
             this.columnHeader6.Text = "Server Modified";
-            this.columnHeader6.Width = 220;
+            this.columnHeader6.Width = 130;
             // 
             // imageList1
             // 

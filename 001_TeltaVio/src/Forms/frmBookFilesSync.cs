@@ -64,6 +64,8 @@ namespace TeltaVio.Forms
                 listView1.Items.Add(item);
             }
             listView1.EndUpdate();
+            cmbAction.Items.Clear();
+            cmbAction.Enabled = false;
 
             btnSync.Enabled = _syncData.Count > 0;
         }

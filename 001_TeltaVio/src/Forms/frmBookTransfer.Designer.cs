@@ -89,7 +89,6 @@ namespace TeltaVio.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(12F, 25F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 504);
-            this.ControlBox = false;
             this.Controls.Add(this.lblBook);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.lblProgress);
@@ -97,10 +96,13 @@ namespace TeltaVio.Forms
             this.Controls.Add(this.btnOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Margin = new System.Windows.Forms.Padding(6);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "frmBookTransfer";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Book Transfer";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBookTransfer_FormClosing);
             this.Shown += new System.EventHandler(this.frmBookTransfer_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();

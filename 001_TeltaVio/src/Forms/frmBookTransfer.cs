@@ -28,7 +28,7 @@ namespace TeltaVio.Forms
 
         /// <summary>
         /// The transfer starts once the window is on screen, so every progress report is seen.
-        /// The dialog closes only through OK, which gives DialogResult.OK after a finished transfer.
+        /// OK then gives DialogResult.OK after a finished transfer.
         /// </summary>
         private async void frmBookTransfer_Shown(object sender, EventArgs e)
         {
@@ -50,6 +50,14 @@ namespace TeltaVio.Forms
             }
 
             btnOK.Enabled = true;
+        }
+
+        /// <summary>
+        /// The window stays open while the transfer runs.
+        /// </summary>
+        private void frmBookTransfer_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = !btnOK.Enabled;
         }
 
         private void ShowProgress(int count, int total, FileTransferResult result, FileObject file)
