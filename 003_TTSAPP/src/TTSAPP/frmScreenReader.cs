@@ -75,7 +75,11 @@ namespace TTSAPP
       if (!String.IsNullOrEmpty(SaveOCRFilesFolder))
       {
         string name = Path.Combine(SaveOCRFilesFolder, "OCR " + DateTime.Now.ToString("yyyy-MM-dd HH.mm.ss"));
-        capture.Save(name + ".png", ImageFormat.Png);
+        // Through a FileStream, because libgdiplus would not map the shelf's backslash path.
+        using (FileStream png = File.Create(name + ".png"))
+        {
+          capture.Save(png, ImageFormat.Png);
+        }
         File.WriteAllText(name + ".txt", text);
       }
       sentences = SplitSentences(text);
