@@ -119,7 +119,7 @@ namespace TTSAPP
 
         if (Environment.GetCommandLineArgs().Contains("Translator"))
         {
-          isTraslator = true;
+          isTraslator = btnOpenTextCollector.Visible = true;
         }
       }
       catch (Exception e)

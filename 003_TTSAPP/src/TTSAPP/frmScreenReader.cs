@@ -23,6 +23,12 @@ namespace TTSAPP
     private List<int> sentenceStarts = new List<int>();
 
     /// <summary>
+    /// The window whose sentences are being read (this or the text collector); the bookmark ids
+    /// of one do not fit the other.
+    /// </summary>
+    internal static Form SpeakingWindow;
+
+    /// <summary>
     /// Set by the book shelf when a book is chosen; each reading then saves its capture and text there.
     /// </summary>
     public string SaveOCRFilesFolder { get; set; }
@@ -95,6 +101,7 @@ namespace TTSAPP
       }
       List<string> bookmarked = BookmarkSentences(listener.CurrentTTS, sentences);
       Possitions.setSentences(bookmarked);
+      SpeakingWindow = this;
       await listener.Speak(string.Concat(bookmarked), false);
     }
 
@@ -103,7 +110,7 @@ namespace TTSAPP
     /// </summary>
     public void HighlightText(int bookmarkID)
     {
-      if (IsDisposed)
+      if (IsDisposed || SpeakingWindow != this)
       {
         return;
       }

@@ -37,7 +37,7 @@ namespace textCollector
     /// </summary>
     public void onBookmark(int bookmarkID)
     {
-      if (IsDisposed)
+      if (IsDisposed || frmScreenReader.SpeakingWindow != this)
       {
         return;
       }
@@ -74,6 +74,7 @@ namespace textCollector
       sentenceStarts = frmScreenReader.ShowSentences(rtbText, sentences);
       List<string> bookmarked = frmScreenReader.BookmarkSentences(toolbar.CurrentTTS, sentences);
       Possitions.setSentences(bookmarked);
+      frmScreenReader.SpeakingWindow = this;
       await toSpeak(string.Concat(bookmarked), false);
     }
 
