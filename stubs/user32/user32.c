@@ -73,15 +73,27 @@ static KeySym keysym_from_vk(unsigned vk)
   return NoSymbol;
 }
 
-/* Calls the newest hook of this type; it passes the event on with CallNextHookEx. */
+struct call { HOOKPROC proc; uintptr_t msg; void *data; };
+
+static void *call_thread(void *arg)
+{
+  struct call *c = arg;
+  c->proc(0 /* HC_ACTION */, c->msg, (intptr_t)c->data);
+  return NULL;
+}
+
+/* Calls the newest hook of this type; it passes the event on with CallNextHookEx. The call runs on
+   a short-lived thread: Mono attaches a thread that calls into managed code and at exit waits for
+   it, which a thread left blocked reading from the X server would never end. */
 static void call_hooks(int id, uintptr_t msg, void *data)
 {
-  HOOKPROC proc = NULL;
+  struct call c = { NULL, msg, data };
+  pthread_t t;
   pthread_mutex_lock(&lock);
   for (hook *h = hooks; h; h = h->next)
-    if (h->id == id) { proc = h->proc; break; }
+    if (h->id == id) { c.proc = h->proc; break; }
   pthread_mutex_unlock(&lock);
-  if (proc) proc(0 /* HC_ACTION */, msg, (intptr_t)data);
+  if (c.proc && pthread_create(&t, NULL, call_thread, &c) == 0) pthread_join(t, NULL);
 }
 
 static void on_record(XPointer unused, XRecordInterceptData *d)
