@@ -25,7 +25,10 @@ namespace TTSAPP.Tests
 
         public CoreTests()
         {
-            Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\BRINETRO", false);
+            foreach (var saved in new[] { "Voice", "UI", "TextReplacements", "SapiTokens" })
+            {
+                Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\BRINETRO\\" + saved, false);
+            }
             using (var key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\BRINETRO"))
             {
                 key.SetValue("VEVoicePath", Path.Combine(Repo, "stubs/ManagedVocalizer/voices"));
