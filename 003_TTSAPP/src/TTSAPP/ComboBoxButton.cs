@@ -74,9 +74,18 @@ namespace TTSAPP
             items.Add(item);
             menu.Items.Add(item.ToString(), null, (s, e) =>
             {
-                SelectedVoice = item as TTSVoice;
+                int before = selectedIndex;
                 selectedIndex = index;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                if (item is TTSVoice)
+                {
+                    SelectedVoice = (TTSVoice)item;
+                }
+                else
+                {
+                    // A text item (the web link) is not a selection that stays.
+                    selectedIndex = before;
+                }
             });
         }
 
