@@ -51,7 +51,8 @@ namespace TTSAPP.Tests
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
-        // Mono's WinForms keeps posting to the first UI thread, so every toolbar opens on this one.
+        // Mono's WinForms keeps posting to the first UI thread, so every toolbar opens on this one
+        // (other test classes that open windows should use WithForm too).
         private static readonly Control UI = StartUI();
 
         private static Control StartUI()
@@ -75,7 +76,7 @@ namespace TTSAPP.Tests
         /// <summary>
         /// Opens the toolbar, runs body once it is shown and closes it (which saves the settings).
         /// </summary>
-        private static void WithForm(Func<frmMain, Task> body)
+        internal static void WithForm(Func<frmMain, Task> body)
         {
             var done = new TaskCompletionSource<bool>();
             UI.BeginInvoke((Action)(() =>
