@@ -77,6 +77,7 @@ namespace TTSAPP.Tests
                 Check(form, "chkEcoLetters", true);
                 Assert.True(await Xdotool("key b", () => spoken.Count > 0));
                 Assert.Equal(new[] { "b" }, spoken);
+                Check(form, "chkEcoLetters", false);
                 Check(form, "UseShortCuts", false);
             });
         }
