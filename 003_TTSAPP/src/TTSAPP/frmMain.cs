@@ -1488,7 +1488,7 @@ namespace TTSAPP
       UpdatingThread.Start();
       // Polls the worker every 20 ms instead of joining it, so the UI thread stays responsive. The
       // dialog then opens on the UI thread.
-      while (UpdatingThread.ThreadState == System.Threading.ThreadState.Running)
+      while (UpdatingThread.IsAlive)
       {
         await Task.Delay(20);
       }

@@ -76,7 +76,7 @@ namespace TTSAPP
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.Name = "frmUpdateDialog";
-      this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+      this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
       this.Text = "Uppdatera BrineTro";
       this.TopMost = true;
       this.ResumeLayout(false);
