@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -10,8 +11,9 @@ using Xunit;
 
 namespace TTSAPP.Tests
 {
-  // The update check and the licence dialog against the services' stand-in (stubs/BrineTroServices), which
-  // each test starts on 127.0.0.1:5121 (App.config) with a releases folder of its own.
+  // The toolbar's update check and licence dialog against the services' stand-in (stubs/BrineTroServices),
+  // which each test starts on 127.0.0.1:5121 (App.config) with a releases folder of its own.
+  [Collection("frmMain")]
   public class UpdateLicenceTests : IDisposable
   {
     private readonly string releases = Path.Combine(Path.GetTempPath(), "ttsapp-releases-" + Guid.NewGuid());
@@ -42,67 +44,81 @@ namespace TTSAPP.Tests
       Directory.Delete(releases, true);
     }
 
-    // Runs the message loop until done: the dialogs' awaits resume on it, as under Application.Run.
-    private static void PumpUntil(Func<bool> done)
+    private static object Call(frmMain form, string name, params object[] args)
+    {
+      return typeof(frmMain).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+    }
+
+    private static async Task Until(Func<bool> done)
     {
       for (int i = 0; i < 200 && !done(); i++)
       {
-        Application.DoEvents();
-        Thread.Sleep(50);
+        await Task.Delay(50);
       }
     }
 
-    private static void Check(frmUpdateDialog dlg)
+    // The dialog that the toolbar has opened (modal: the test goes on inside its message loop).
+    private static async Task<T> Opened<T>() where T : Form
     {
-      Task check = dlg.CheckForUpdate();
-      PumpUntil(() => check.IsCompleted);
+      await Until(() => Application.OpenForms.OfType<T>().Any());
+      return Application.OpenForms.OfType<T>().First();
     }
 
     [Fact]
-    public void UpdateDialogOffersOnlyANewerVersion()
+    public void UpdateCheckOffersOnlyANewerVersionAndSaysWhenTheServiceIsAway()
     {
-      SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-      Version current = typeof(frmUpdateDialog).Assembly.GetName().Version;
-      File.WriteAllText(Path.Combine(releases, "TTSAPP-" + current + ".zip"), "");
-      using (var dlg = new frmUpdateDialog { EnglishUI = true })
+      CoreTests.WithForm(async form =>
       {
-        Check(dlg);
-        Assert.Equal("You have the newest version: " + current, dlg.Controls["lblStatus"].Text);
+        Version current = typeof(frmMain).Assembly.GetName().Version;
+        File.WriteAllText(Path.Combine(releases, "TTSAPP-" + current + ".zip"), "");
+        await (Task)Call(form, "startThreadUpdateCheck");
+        Assert.Empty(Application.OpenForms.OfType<frmUpdateDialog>());
 
         string newer = new Version(current.Major + 1, 0, 0, 0).ToString();
         File.WriteAllText(Path.Combine(releases, "TTSAPP-" + newer + ".zip"), "");
-        Check(dlg);
-        Assert.Equal("A newer version is available: " + newer, dlg.Controls["lblStatus"].Text);
-        Assert.Equal("http://127.0.0.1:5121/releases/TTSAPP-" + newer + ".zip", dlg.Controls["lnkDownload"].Text);
+        Task check = (Task)Call(form, "startThreadUpdateCheck");
+        using (var dlg = await Opened<frmUpdateDialog>())
+        {
+          Assert.Equal("En nyare version finns: " + newer, dlg.Controls["lblStatus"].Text);
+          Assert.Equal("http://127.0.0.1:5121/releases/TTSAPP-" + newer + ".zip", dlg.Controls["lnkDownload"].Text);
+          dlg.Close();
+        }
+        await check;
 
         services.Kill();
         services.WaitForExit();
-        Check(dlg);
-        Assert.StartsWith("The update service could not be reached.", dlg.Controls["lblStatus"].Text);
-      }
+        form.BeginInvoke((Action)(() => Call(form, "button1_Click_3", form, EventArgs.Empty)));
+        using (var dlg = await Opened<frmUpdateDialog>())
+        {
+          Assert.StartsWith("Uppdateringstjänsten kunde inte nås.", dlg.Controls["lblStatus"].Text);
+          dlg.Close();
+        }
+      });
     }
 
     [Fact]
     public void LicenceDialogRefusesTypedKeyAndDemoKey()
     {
-      SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-      using (var lf = new frmLicense())
+      CoreTests.WithForm(async form =>
       {
-        Assert.False(lf.isLicensed());
-        lf.Show();
-        Control message = lf.Controls["lblMessage"];
+        form.BeginInvoke((Action)(() => Call(form, "btnLicense_Click", form, EventArgs.Empty)));
+        using (var lf = await Opened<frmLicense>())
+        {
+          Control status = lf.Controls["lblStatus"], message = lf.Controls["lblMessage"];
+          Assert.Equal("Programmet är inte licensierat.", status.Text);
 
-        lf.Controls["txtKey"].Text = "ABCDE-12345-FGHIJ";
-        ((Button)lf.Controls["btnCheckKey"]).PerformClick();
-        Assert.StartsWith("Nyckeln godtogs inte.", message.Text);
+          lf.Controls["txtKey"].Text = "ABCDE-12345-FGHIJ";
+          ((Button)lf.Controls["btnCheckKey"]).PerformClick();
+          Assert.StartsWith("Nyckeln godtogs inte.", message.Text);
 
-        var demo = (Button)lf.Controls["btnDemoKey"];
-        demo.PerformClick();
-        PumpUntil(() => demo.Enabled);
-        Assert.StartsWith("Ingen demonyckel gavs:", message.Text);
-        Assert.False(lf.isLicensed());
-        Assert.Equal("Programmet är inte licensierat.", lf.Controls["lblStatus"].Text);
-      }
+          var demo = (Button)lf.Controls["btnDemoKey"];
+          demo.PerformClick();
+          await Until(() => demo.Enabled);
+          Assert.StartsWith("Ingen demonyckel gavs:", message.Text);
+          Assert.Equal("Programmet är inte licensierat.", status.Text);
+          lf.Close();
+        }
+      });
     }
   }
 }
