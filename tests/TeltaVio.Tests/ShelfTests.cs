@@ -158,6 +158,9 @@ namespace TeltaVio.Tests
 
             // As frmBookDelete deletes: the local copy, then the server copy.
             await shelf.LocalStorageService.DeleteBookAsync(entry.LocalBook);
+            // With no local folder left, the local copy has no file list and takes no dates.
+            Assert.Null(await shelf.LocalStorageService.GetBookFilesAsync(entry.LocalBook));
+            Assert.Null(await shelf.LocalStorageService.SetBookDatesUtcAsync(entry.LocalBook, DateTime.UtcNow, DateTime.UtcNow));
             entry = await Refresh(shelf, book);
             Assert.Equal(BookLocalRemoteObjectState.ServerOnly_MarkedDeleted, entry.State);
             await shelf.RemoteStorageService.DeleteBookAsync(entry.RemoteBook);

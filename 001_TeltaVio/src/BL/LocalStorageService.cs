@@ -96,7 +96,7 @@ namespace TeltaVio.BL
         public Task<FolderObject> SetBookDatesUtcAsync(FolderObject book, DateTime? lastWriteTimeUtc, DateTime? lastSyncTimeUtc)
         {
             DirectoryInfo di = GetBookDirectoryInfo(book.BookId);
-            if (di.Exists)
+            if (di != null && di.Exists)
             {
                 MetaFileHelper.SetBookDates(di, lastWriteTimeUtc, lastSyncTimeUtc);
             }
@@ -122,7 +122,7 @@ namespace TeltaVio.BL
             List<FileObject> result = null;
             var di = GetBookDirectoryInfo(book.BookId);
 
-            if (di.Exists)
+            if (di != null && di.Exists)
             {
                 var files = di.EnumerateFiles();
                 result = new List<FileObject>();

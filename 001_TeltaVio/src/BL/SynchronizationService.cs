@@ -44,7 +44,7 @@ namespace TeltaVio.BL
             // handle rename before the next step
             if (sourceBook != null && destinationBook != null && !string.Equals(sourceBook.Name, destinationBook.Name))
                 // rename book in destination storage
-                await destinationStorage.RenameBookAsync(book, book.Name);
+                await destinationStorage.RenameBookAsync(book, sourceBook.Name);
 
             // A source book with no file list ends the copy with nothing changed in the
             // destination.
@@ -88,10 +88,10 @@ namespace TeltaVio.BL
                 else
                 {
                     // copy file
-                    Stream fileStream = await sourceStorage.GetFileStreamAsync(book, sourceBookFile.Name);
-                    // On a copy, both timestamps are passed to the destination, so the next
-                    // comparison by write time finds the file equal.
-                    destinationFile = await destinationStorage.AddFileAsync(book, sourceBookFile.Name, fileStream, sourceBookFile.CreationTimeUTC, sourceBookFile.LastWriteTimeUTC);
+                    using (Stream fileStream = await sourceStorage.GetFileStreamAsync(book, sourceBookFile.Name))
+                        // On a copy, both timestamps are passed to the destination, so the next
+                        // comparison by write time finds the file equal.
+                        destinationFile = await destinationStorage.AddFileAsync(book, sourceBookFile.Name, fileStream, sourceBookFile.CreationTimeUTC, sourceBookFile.LastWriteTimeUTC);
                     fileResult = destinationFile != null ? FileTransferResult.Success : FileTransferResult.Error;
                 }
 
@@ -194,12 +194,11 @@ namespace TeltaVio.BL
 
                         // The file keeps its source timestamps, so comparing write times
                         // afterwards shows the two copies as equal.
-                        Stream fileStream = await sourceStorage.GetFileStreamAsync(book, bookFile.Name);
-
-                        if (await destinationStorage.AddFileAsync(book, bookFile.Name, fileStream, bookFile.CreationTimeUTC, bookFile.LastWriteTimeUTC) != null)
-                            fileResult = FileTransferResult.Success;
-                        else
-                            fileResult = FileTransferResult.Error;
+                        using (Stream fileStream = await sourceStorage.GetFileStreamAsync(book, bookFile.Name))
+                            if (await destinationStorage.AddFileAsync(book, bookFile.Name, fileStream, bookFile.CreationTimeUTC, bookFile.LastWriteTimeUTC) != null)
+                                fileResult = FileTransferResult.Success;
+                            else
+                                fileResult = FileTransferResult.Error;
                         break;
 
                     case BookFileSyncAction.DeleteFromLeft:

@@ -581,7 +581,7 @@ namespace TeltaVio.Forms
             editBook();
         }
 
-        private void editBook()
+        private bool editBook()
         {
             if (listView1.SelectedItems.Count > 0)
             {
@@ -593,7 +593,7 @@ namespace TeltaVio.Forms
                     if (bookSyncObject.LocalBook == null)
                     {
                         MessageBox.Show("Please download book before editing.", "Can't edit!");
-                        return;
+                        return false;
                     }
 
                     // The local folder name is BookId and Name joined by a dot. For example,
@@ -602,9 +602,11 @@ namespace TeltaVio.Forms
                     // OwnerOCRForm must be set by whoever opens this form before a book is edited.
                     // The edit only hands the folder to it.
                     OwnerOCRForm.SaveOCRFilesFolder = folderPath;
+                    return true;
                 }
 
             }
+            return false;
         }
 
         private void fileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -614,9 +616,10 @@ namespace TeltaVio.Forms
 
         private void listView1_DoubleClick(object sender, EventArgs e)
         {
-            editBook();
-            // A double-click hands the book to the editor and then closes the shelf.
-            this.Close();
+            // A double-click hands the book to the editor and then closes the shelf; a book that is
+            // only on the server keeps the shelf open, so it can be downloaded.
+            if (editBook())
+                this.Close();
         }
     }
 }
