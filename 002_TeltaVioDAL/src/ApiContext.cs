@@ -106,7 +106,7 @@ namespace TeltaVio.DAL
 			{
 				this.OnResponseServerErrorInvoker(this, result);
 			}
-			else if (result.IsSuccessful && !result.Data.IsSuccessful)
+			else if (result.IsSuccessful && result.Data != null && !result.Data.IsSuccessful)
 			{
 				this.OnResponseErrorInvoker(this,result,(BaseApiModel)result.Data);
 			}

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
+using RestSharp;
 using TeltaVio.DAL;
 using TeltaVio.DAL.ResultModels;
 using TeltaVio.Tests.Shared;
@@ -141,6 +142,20 @@ namespace TeltaVio.DAL.Tests
 
             await api.AuthService.GetToken(ServerFixture.UserName, "wrong");
             Assert.NotEqual(0, refusal.Code);
+
+            // A reply of 200 with an empty body (an empty file asked for as an envelope) has no
+            // data: no event, and the response comes back.
+            refusal = null;
+            api.SetAuthorization((await api.AuthService.GetToken(ServerFixture.UserName, ServerFixture.Password)).Result.Token);
+            var bookId = await NewBookAsync(api, "Empty");
+            await api.FileService.Upload(new MemoryStream(), "empty.txt", bookId);
+            var request = new RestRequest("api/file/download");
+            request.AddParameter("bookId", bookId);
+            request.AddParameter("fileName", "empty.txt");
+            var empty = await api.ExecuteRequestAsync<BaseApiModel>(request);
+            Assert.Equal(HttpStatusCode.OK, empty.StatusCode);
+            Assert.Null(empty.Data);
+            Assert.Null(refusal);
         }
 #pragma warning restore CS0618
     }
