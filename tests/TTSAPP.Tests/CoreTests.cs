@@ -191,6 +191,8 @@ namespace TTSAPP.Tests
         [Fact]
         public void SelectVoice_OtherControllerTakesOverRateAndVolume()
         {
+            // An engine whose voices were never listed has no voice yet.
+            Assert.Null(new VEController(Settings.GetVEVoicePath()).Voice);
             WithForm(async form =>
             {
                 Assert.Equal("Sample", form.CurrentTTS.Voice.Id);
@@ -213,6 +215,27 @@ namespace TTSAPP.Tests
                 await form.Speak("Sven speaks now.", true);
                 await end.Task;
                 Assert.Equal(3, words);
+            });
+        }
+
+        [Fact]
+        public void Drag_TheFramedToolbarFollowsTheMouseWhileAnotherWindowIsActive()
+        {
+            WithForm(async form =>
+            {
+                Field<CheckBox>(form, "chkHideFrame").Checked = false;
+                var other = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(600, 500) };
+                other.Show();
+                other.Activate();
+                var bar = Field<FlowLayoutPanel>(form, "flpTitelBar");
+                var start = form.Location;
+                Call(form, "Form_MouseDown", bar, new MouseEventArgs(MouseButtons.Left, 1, 10, 5, 0));
+                Call(form, "Form_MouseMove", bar, new MouseEventArgs(MouseButtons.Left, 0, 40, 25, 0));
+                other.Close();
+                // The window moves with the mouse (give or take the content's 1 px inset).
+                Assert.InRange(form.Location.X - start.X, 29, 30);
+                Assert.InRange(form.Location.Y - start.Y, 19, 20);
+                await Task.FromResult(0);
             });
         }
 
@@ -255,6 +278,7 @@ namespace TTSAPP.Tests
                 await form.increaseSpeed();
                 Field<TrackBar>(form, "tbVolume").Value = 30;
                 Field<CheckBox>(form, "chkMuteWebAdresses").Checked = true;
+                Field<CheckBox>(form, "chkSkipBackOnResume").Checked = true;
                 Field<RadioButton>(form, "radioButtonSmall").Checked = true;
                 TextReplacementService.Replacements.Add(new ReplaceObject { Word = "w", Replacement = "r" });
             });
@@ -265,6 +289,8 @@ namespace TTSAPP.Tests
                 Assert.Equal(1, form.CurrentTTS.SpeechRate);
                 Assert.Equal(30, Field<TrackBar>(form, "tbVolume").Value);
                 Assert.True(Field<CheckBox>(form, "chkMuteWebAdresses").Checked);
+                Assert.True(Field<CheckBox>(form, "chkSkipBackOnResume").Checked);
+                Assert.True(form.CurrentTTS.SkipBackwardsOnResume);
                 Assert.True(Field<RadioButton>(form, "radioButtonSmall").Checked);
                 Assert.Equal("r", TextReplacementService.Replacements.Single(r => r.Word == "w").Replacement);
                 await Task.FromResult(0);

@@ -85,7 +85,7 @@ namespace TTSAPP
         /// </summary>
         private static string GetLanguage(string languageValue)
         {
-            RegistryKey RegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\BRINETRO\\LanguageCodes\\" + languageValue);
+            using (RegistryKey RegKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\BRINETRO\\LanguageCodes\\" + languageValue))
             if (RegKey != null)
             {
                 var data = RegKey.GetValue("name");
@@ -155,9 +155,8 @@ namespace TTSAPP
                         var v = new TTSVoice(description, this.Id, language);
 
                         // Only voices whose Name contains "RS Sven" are kept, and a duplicate key
-                        // is kept only once. GetAttribute is called again here even when no Name
-                        // attribute matched above.
-                        if (!VoiceList.ContainsKey(v) && voice.GetAttribute("Name").Contains("RS Sven"))
+                        // is kept only once. A voice without a Name attribute is left out.
+                        if (!VoiceList.ContainsKey(v) && voice.MatchesAttributes("Name") && voice.GetAttribute("Name").Contains("RS Sven"))
                         {
                             VoiceList.Add(v, voice);
                         }

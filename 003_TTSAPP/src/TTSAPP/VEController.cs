@@ -82,7 +82,7 @@ namespace TTSAPP
                 // The lookup is by engine voice model. SingleOrDefault throws if two entries share
                 // the current model, and it returns the default key when none matches or the list
                 // has not been built.
-                return VoiceList.SingleOrDefault(v => v.Value == base.Voice).Key;
+                return VoiceList?.SingleOrDefault(v => v.Value == base.Voice).Key;
             }
         }
 
@@ -219,8 +219,7 @@ namespace TTSAPP
             {
                 return;
             }
-            // This is not awaited, so the method returns before the engine has resumed.
-            base.Resume();
+            await base.Resume();
         }
 
         public async Task Pause(CancellationToken cancelToken)

@@ -179,6 +179,7 @@ namespace TTSAPP
       }
 
       await SelectVoice(lastVoice);
+      CurrentTTS.SkipBackwardsOnResume = chkSkipBackOnResume.Checked;
       // Saved volume and rate apply only after SelectVoice has set CurrentTTS, and only when
       // settings existed.
       if (lastVoiceSettings != null)
@@ -955,7 +956,7 @@ namespace TTSAPP
     {
       if (CurrentTTS.PlayState == PlayStates.Playing)
       {
-        btnJumpBack.Enabled = false;
+        btnJumpAhead.Enabled = false;
         if (CurrentTTS is IAsyncTTSController)
         {
           await ((IAsyncTTSController)CurrentTTS).SkipForward();
@@ -964,7 +965,7 @@ namespace TTSAPP
         {
           ((ITTSController)CurrentTTS).SkipForward();
         }
-        btnJumpBack.Enabled = true;
+        btnJumpAhead.Enabled = true;
       }
     }
     #endregion
@@ -1123,7 +1124,10 @@ namespace TTSAPP
     #region Settings UI element updates
     private void chkSkipBackOnResume_CheckedChanged(object sender, EventArgs e)
     {
-      CurrentTTS.SkipBackwardsOnResume = chkSkipBackOnResume.Checked;
+      // The saved settings load before a voice controller is chosen; frmMain_Load hands the value
+      // on.
+      if (CurrentTTS != null)
+        CurrentTTS.SkipBackwardsOnResume = chkSkipBackOnResume.Checked;
     }
     private void chkUseRegEx_CheckedChanged(object sender, EventArgs e)
     {
@@ -1232,7 +1236,7 @@ namespace TTSAPP
         Point location = FlpOuterMost.PointToScreen(p);
         // With a frame, the offset between the window corner and the content origin is added, so
         // dragging keeps the grab point under the cursor.
-        DragStartPoint = new Point(e.X - (ActiveForm.Location.X - location.X), e.Y - (ActiveForm.Location.Y - location.Y));
+        DragStartPoint = new Point(e.X - (Location.X - location.X), e.Y - (Location.Y - location.Y));
 
       }
 
@@ -1446,8 +1450,7 @@ namespace TTSAPP
     {
       RegistryKey baseRegistryKey = Registry.LocalMachine;
       string sSubKey = "SOFTWARE\\BRINETRO";
-      RegistryKey rk = baseRegistryKey.OpenSubKey(sSubKey);
-
+      using (RegistryKey rk = baseRegistryKey.OpenSubKey(sSubKey))
       if (rk != null)
       {
         object attributeValue = rk.GetValue(sAttributeName);
@@ -1504,6 +1507,7 @@ namespace TTSAPP
       {
         UpdateServiceClient updateSC = new UpdateServiceClient();
         VersionInformation info = updateSC.GetLatestSEBaseVersionEXECompatible();
+        updateSC.Close();
         Version currentVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
         if (new Version(info.Name) > currentVersion)

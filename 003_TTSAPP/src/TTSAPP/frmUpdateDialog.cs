@@ -46,6 +46,7 @@ namespace TTSAPP
         UpdateServiceClient updateSC = new UpdateServiceClient();
         // Mono's WCF client misreads the reply of the Task-based operation, so the synchronous one runs on a worker.
         VersionInformation info = await Task.Run(() => updateSC.GetLatestSEBaseVersionEXECompatible());
+        updateSC.Close();
         Version currentVersion = typeof(frmUpdateDialog).Assembly.GetName().Version;
         if (new Version(info.Name) > currentVersion)
         {
