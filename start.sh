@@ -11,4 +11,4 @@ server=$!
 dotnet stubs/BrineTroServices/bin/Debug/net10.0/BrineTroServices.dll --urls http://127.0.0.1:5090 --releases stubs/BrineTroServices/releases &
 services=$!
 trap 'kill $server $services' EXIT
-PATH="$PWD/stubs/explorer:$PATH" MONO_IOMAP=all mono 003_TTSAPP/bin/Debug/net48/TTSAPP.exe "$@"
+PATH="$PWD/stubs/explorer:$PATH" MONO_IOMAP=all mono TTSAPP/bin/Debug/net48/TTSAPP.exe "$@"

@@ -1,4 +1,4 @@
-// Stand-in for the book file server that the book shelf's REST client (002_TeltaVioDAL, ApiContext
+// Stand-in for the book file server that the book shelf's REST client (TeltaVioDAL, ApiContext
 // and its Auth/User/Folder/File services) talks to at HOST_PROD. Users come from appsettings.json
 // (section Users); bearer tokens, books and their files are kept under the data folder (--data DIR).
 // Every JSON answer is the {Code, Message, Result} envelope: Code 0 is success, a refusal has a
