@@ -87,7 +87,7 @@ namespace TTSAPP.Tests
 
         services.Kill();
         services.WaitForExit();
-        form.BeginInvoke((Action)(() => Call(form, "button1_Click_3", form, EventArgs.Empty)));
+        form.BeginInvoke((Action)(() => Call(form, "btnUpdate_Click", form, EventArgs.Empty)));
         using (var dlg = await Opened<frmUpdateDialog>())
         {
           Assert.StartsWith("Uppdateringstjänsten kunde inte nås.", dlg.Controls["lblStatus"].Text);

@@ -163,7 +163,7 @@ namespace TTSAPP.Tests
         {
             WithForm(async form =>
             {
-                Call(form, "button1_Click", null, EventArgs.Empty);
+                Call(form, "btnOpenTextCollector_Click", null, EventArgs.Empty);
                 var collector = Field<textCollector.frmMain>(form, "tc");
                 var reader = await OpenReader(form);
                 var page = ShowPage(reader, "Collect this text.");

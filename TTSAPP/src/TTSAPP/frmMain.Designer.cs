@@ -481,7 +481,7 @@ namespace TTSAPP
       this.btnOpenTextCollector.Text = "TC";
       this.btnOpenTextCollector.UseVisualStyleBackColor = false;
       this.btnOpenTextCollector.Visible = false;
-      this.btnOpenTextCollector.Click += new System.EventHandler(this.button1_Click);
+      this.btnOpenTextCollector.Click += new System.EventHandler(this.btnOpenTextCollector_Click);
       // 
       // FLPVoiceVolumePlusContainer
       // 
@@ -973,7 +973,7 @@ namespace TTSAPP
       this.btnUpdate.TabIndex = 53;
       this.btnUpdate.Text = "Uppdatera BrineTro";
       this.btnUpdate.UseVisualStyleBackColor = false;
-      this.btnUpdate.Click += new System.EventHandler(this.button1_Click_3);
+      this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
       // 
       // flowLayoutPanel3
       // 

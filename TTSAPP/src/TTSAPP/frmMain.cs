@@ -147,7 +147,7 @@ namespace TTSAPP
       // Big is checked before saved settings load, so SetSize runs through its CheckedChanged
       // handler even when nothing is stored.
       radioButtonBig.Checked = true;
-      Settings.LoadUISettings(SettingsCheckBoxes,SettingsRadioButtons,out booluserDontWhantsUpdate);
+      Settings.LoadUISettings(SettingsCheckBoxes,SettingsRadioButtons,out userDontWantsUpdate);
 
       AvailableTTS = new List<ITTSControllerBase>()
             {
@@ -203,7 +203,7 @@ namespace TTSAPP
 
       flpMsWordOnly.MaximumSize = new Size(chkMarkReadText.Size.Width + 30,flpMsWordOnly.MaximumSize.Height);
 
-      swarcoTimer.Tick += SvarcoTimer_Tick;
+      swarcoTimer.Tick += swarcoTimer_Tick;
             Color myRgbColor = new Color();
             myRgbColor = ColorTranslator.FromHtml("#420030");
       txtRate.ForeColor = myRgbColor;
@@ -857,7 +857,7 @@ namespace TTSAPP
     private void SaveSetting()
     {
       Settings.SaveTextReplacements(TextReplacementService.Replacements);
-      Settings.SaveUISettings(SettingsCheckBoxes,SettingsRadioButtons, booluserDontWhantsUpdate);
+      Settings.SaveUISettings(SettingsCheckBoxes,SettingsRadioButtons, userDontWantsUpdate);
     }
 
     private async void btnIncreaseRate_Click(object sender, EventArgs e)
@@ -1026,7 +1026,7 @@ namespace TTSAPP
 
     }
 
-        private void SvarcoTimer_Tick(object sender, EventArgs e)
+        private void swarcoTimer_Tick(object sender, EventArgs e)
         {
             // Stopping first makes this a one-shot. It speaks PreviousClipboard as it stands when
             // the tick fires, not as it was when the timer started.
@@ -1480,7 +1480,7 @@ namespace TTSAPP
       {
         return;
       }
-      if(!booluserDontWhantsUpdate)
+      if(!userDontWantsUpdate)
         startThreadUpdateCheck();
 
     }
@@ -1523,13 +1523,13 @@ namespace TTSAPP
     }
     #endregion
 
-    public bool booluserDontWhantsUpdate = true;
+    public bool userDontWantsUpdate = true;
     private async void openUpdateDialog()
     {
       var updateDlg = new frmUpdateDialog();
       updateDlg.Owner = this;
       updateDlg.EnglishUI = EnglishUI;
-      updateDlg.UserWantsUpdates=booluserDontWhantsUpdate;
+      updateDlg.UserDontWantsUpdate=userDontWantsUpdate;
       await updateDlg.CheckForUpdate();
       updateDlg.ShowDialog();
     }
@@ -1603,12 +1603,12 @@ namespace TTSAPP
     {
     }
 
-    private async void button1_Click_3(object sender, EventArgs e)
+    private async void btnUpdate_Click(object sender, EventArgs e)
     {
       var updateDlg = new frmUpdateDialog();
       updateDlg.Owner = this;
       updateDlg.EnglishUI = EnglishUI;
-      updateDlg.UserWantsUpdates = booluserDontWhantsUpdate;
+      updateDlg.UserDontWantsUpdate = userDontWantsUpdate;
       await updateDlg.CheckForUpdate();
       updateDlg.ShowDialog();
     }
@@ -1700,7 +1700,7 @@ namespace TTSAPP
       cmbVoicesSlelectedBeforeDrop=cmbVoices.SelectedIndex;
     }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOpenTextCollector_Click(object sender, EventArgs e)
         {
           
             if (!IsFormAlreadyOpen(typeof(textCollector.frmMain)))

@@ -30,8 +30,8 @@ namespace TTSAPP
       }
     }
 
-    // The owner's booluserDontWhantsUpdate: the check at start-up is off while it is set.
-    public bool UserWantsUpdates
+    // The owner's userDontWantsUpdate: the check at start-up is off while it is set.
+    public bool UserDontWantsUpdate
     {
       get { return chkNoUpdateCheckAtStart.Checked; }
       set { chkNoUpdateCheckAtStart.Checked = value; }
@@ -75,7 +75,7 @@ namespace TTSAPP
       frmMain owner = Owner as frmMain;
       if (owner != null)
       {
-        owner.booluserDontWhantsUpdate = chkNoUpdateCheckAtStart.Checked;
+        owner.userDontWantsUpdate = chkNoUpdateCheckAtStart.Checked;
       }
     }
   }
