@@ -199,7 +199,7 @@ namespace TTSAPP
                 SLVoice.Speak(textToSpeak, SpeechVoiceSpeakFlags.SVSFlagsAsync | SpeechVoiceSpeakFlags.SVSFIsXML);
                 // Resume clears a pause left over from earlier, because otherwise the new text
                 // would stay paused.
-                SLVoice.Resume(); ;
+                SLVoice.Resume();
                 this.PlayState = PlayStates.Playing;
             }
             catch (Exception ex)

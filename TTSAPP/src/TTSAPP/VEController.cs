@@ -65,7 +65,7 @@ namespace TTSAPP
             {
                 // The engine volume is a fraction from 0.0 to 1.0. This is scaled to 0 to 100 and
                 // rounded, so 0.755 reads back as 76 (Math.Round rounds halves to even).
-                return (int) Math.Round((double)(base.Volume * 100));
+                return (int) Math.Round(base.Volume * 100);
             }
             set
             {
@@ -166,8 +166,7 @@ namespace TTSAPP
                 foreach (var v in base.GetVoices())
                 {
 
-                    string language = v.Language;
-                    VoiceList.Add(new TTSVoice(string.Format("{0}", v.Voice), this.Id, language), v);
+                    VoiceList.Add(new TTSVoice(string.Format("{0}", v.Voice), this.Id, v.Language), v);
                 }
             }
             return VoiceList.Select(v => v.Key);
@@ -247,8 +246,7 @@ namespace TTSAPP
         /// </summary>
         public async Task SetSpeechRate(int rate)
         {
-            var tempRate = rate * (rate > 0 ? 15.0 : 5.0);
-            await base.SetSpeechRate((ushort)(tempRate + 100));
+            await base.SetSpeechRate((ushort)(rate * (rate > 0 ? 15.0 : 5.0) + 100));
         }
 
         public void ClearAllEvents()
@@ -272,7 +270,7 @@ namespace TTSAPP
             if (OnNewWord != null)
             {
                 // A missing length is reported as 0.
-                OnNewWord(sender, characterPosition, (uint)(characterLength.HasValue ? characterLength.Value : 0));
+                OnNewWord(sender, characterPosition, characterLength.HasValue ? characterLength.Value : 0);
             }
         }
 
@@ -280,7 +278,7 @@ namespace TTSAPP
         {
             if (OnNewSentence != null)
             {
-                OnNewSentence(sender, characterPosition, (uint)(characterLength.HasValue ? characterLength.Value : 0));
+                OnNewSentence(sender, characterPosition, characterLength.HasValue ? characterLength.Value : 0);
             }
         }
 

@@ -204,9 +204,7 @@ namespace TTSAPP
       flpMsWordOnly.MaximumSize = new Size(chkMarkReadText.Size.Width + 30,flpMsWordOnly.MaximumSize.Height);
 
       swarcoTimer.Tick += swarcoTimer_Tick;
-            Color myRgbColor = new Color();
-            myRgbColor = ColorTranslator.FromHtml("#420030");
-      txtRate.ForeColor = myRgbColor;
+      txtRate.ForeColor = ColorTranslator.FromHtml("#420030");
 
       // The license button is shown only when the process runs as Administrator.
       if (!IsAdministrator)
