@@ -69,7 +69,7 @@ namespace TeltaVio.BL
 
             if (di == null || !di.Exists) { return Task.FromResult<FolderObject>(null); }
 
-            FolderObject book = (FolderObject)di;
+            FolderObject book = di;
             book.Files = di.GetFiles().Select(x => (FileObject)x).ToList();
 
             return Task.FromResult(book);

@@ -41,7 +41,7 @@ namespace TeltaVio.Forms
         private System.Windows.Forms.ToolStripMenuItem deleteSelectedBookToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem renameToolStripMenuItem;
         private System.Windows.Forms.Button btnSyncAll;
-        private System.Windows.Forms.ToolStripMenuItem edtiBooktoolContextStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editBookContextToolStripMenuItem;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -101,7 +101,7 @@ namespace TeltaVio.Forms
             this.cmsListViewItem = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.renameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteSelectedBookToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.edtiBooktoolContextStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.editBookContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1.SuspendLayout();
             this.grpBookInfo.SuspendLayout();
             this.menuStrip1.SuspendLayout();
@@ -429,7 +429,7 @@ namespace TeltaVio.Forms
             this.cmsListViewItem.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.renameToolStripMenuItem,
             this.deleteSelectedBookToolStripMenuItem,
-            this.edtiBooktoolContextStripMenuItem});
+            this.editBookContextToolStripMenuItem});
             this.cmsListViewItem.Name = "cmsListViewItem";
             this.cmsListViewItem.Size = new System.Drawing.Size(192, 112);
             this.cmsListViewItem.Opening += new System.ComponentModel.CancelEventHandler(this.cmsListViewItem_Opening);
@@ -448,12 +448,12 @@ namespace TeltaVio.Forms
             this.deleteSelectedBookToolStripMenuItem.Text = "Delete";
             this.deleteSelectedBookToolStripMenuItem.Click += new System.EventHandler(this.deleteBookToolStripMenuItem_Click);
             // 
-            // edtiBooktoolContextStripMenuItem
+            // editBookContextToolStripMenuItem
             // 
-            this.edtiBooktoolContextStripMenuItem.Name = "edtiBooktoolContextStripMenuItem";
-            this.edtiBooktoolContextStripMenuItem.Size = new System.Drawing.Size(191, 36);
-            this.edtiBooktoolContextStripMenuItem.Text = "Edit book";
-            this.edtiBooktoolContextStripMenuItem.Click += new System.EventHandler(this.edtiBooktoolStripMenuItem_Click);
+            this.editBookContextToolStripMenuItem.Name = "editBookContextToolStripMenuItem";
+            this.editBookContextToolStripMenuItem.Size = new System.Drawing.Size(191, 36);
+            this.editBookContextToolStripMenuItem.Text = "Edit book";
+            this.editBookContextToolStripMenuItem.Click += new System.EventHandler(this.editBookContextToolStripMenuItem_Click);
             // 
             // frmMain
             // 

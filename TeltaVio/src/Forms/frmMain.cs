@@ -176,7 +176,7 @@ namespace TeltaVio.Forms
                 BookLocalRemoteObject bookSyncObject = listView1.SelectedItems[0].Tag as BookLocalRemoteObject;
                 
                 renameToolStripMenuItem.Enabled = bookSyncObject.LocalBook != null;
-                edtiBooktoolContextStripMenuItem.Enabled = bookSyncObject.LocalBook != null;
+                editBookContextToolStripMenuItem.Enabled = bookSyncObject.LocalBook != null;
 
                 cmsListViewItem.Show(listView1, e.Location);
             }
@@ -196,37 +196,37 @@ namespace TeltaVio.Forms
 
                 foreach (var kvp in _mergedBookList)
                 {
-                    var x = kvp.Value;
+                    var bookSyncObject = kvp.Value;
                     string bookNameStr = "";
                     string bookDateStr = "";
                     // Kept when the state matches none of the cases below.
                     string imageKey = "book-empty";
 
-                    switch (x.State)
+                    switch (bookSyncObject.State)
                     {
                         case BookLocalRemoteObjectState.Equal:
-                            bookNameStr = x.LocalBook.Name;
-                            bookDateStr = x.LocalBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.LocalBook.Name;
+                            bookDateStr = bookSyncObject.LocalBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book";
                             break;
                         case BookLocalRemoteObjectState.LocalModified:
-                            bookNameStr = x.LocalBook.Name;
-                            bookDateStr = x.LocalBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.LocalBook.Name;
+                            bookDateStr = bookSyncObject.LocalBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book-local-prior";
                             break;
                         case BookLocalRemoteObjectState.ServerModified:
-                            bookNameStr = x.RemoteBook.Name;
-                            bookDateStr = x.RemoteBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.RemoteBook.Name;
+                            bookDateStr = bookSyncObject.RemoteBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book-server-prior";
                             break;
                         case BookLocalRemoteObjectState.LocalOnly:
-                            bookNameStr = x.LocalBook.Name;
-                            bookDateStr = x.LocalBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.LocalBook.Name;
+                            bookDateStr = bookSyncObject.LocalBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book-local";
                             break;
                         case BookLocalRemoteObjectState.ServerOnly:
-                            bookNameStr = x.RemoteBook.Name;
-                            bookDateStr = x.RemoteBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.RemoteBook.Name;
+                            bookDateStr = bookSyncObject.RemoteBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book-server";
                             break;
                         // Books deleted on the server with no local copy are never listed. The
@@ -235,15 +235,15 @@ namespace TeltaVio.Forms
                         case BookLocalRemoteObjectState.ServerOnly_MarkedDeleted:
                             continue;
                         case BookLocalRemoteObjectState.Both_MarkedDeleted:
-                            bookNameStr = x.LocalBook.Name;
-                            bookDateStr = x.LocalBook.LastSyncTimeUtc.ToCommonFormat();
+                            bookNameStr = bookSyncObject.LocalBook.Name;
+                            bookDateStr = bookSyncObject.LocalBook.LastSyncTimeUtc.ToCommonFormat();
                             imageKey = "book-server-deleted";
                             break;
                     }
 
                     ListViewItem newItem = new ListViewItem(bookNameStr)
                     {
-                        Tag = x,
+                        Tag = bookSyncObject,
                         ImageKey = imageKey,
                     };
                     newItem.SubItems.Add(new ListViewItem.ListViewSubItem() { Text = bookDateStr });
@@ -291,31 +291,28 @@ namespace TeltaVio.Forms
                 switch (selectedItem.State)
                 {
                     case BookLocalRemoteObjectState.Equal:
-                        string bookStatus1 = "Synchronized";
                         lblBookInfo.Text = string.Format(
                             formattingStringLong,
                             selectedItem.LocalBook.Name,
                             selectedItem.LocalBook.LastSyncTimeUtc.ToCommonFormat(),
                             selectedItem.RemoteBook.LastSyncTimeUtc.ToCommonFormat(),
-                            bookStatus1);
+                            "Synchronized");
                         break;
                     case BookLocalRemoteObjectState.LocalModified:
-                        string bookStatus2 = "The book was locally modified.\r\nPlease, upload.";
                         lblBookInfo.Text = string.Format(
                             formattingStringLong,
                             selectedItem.LocalBook.Name,
                             selectedItem.LocalBook.LastSyncTimeUtc.ToCommonFormat(),
                             selectedItem.RemoteBook.LastSyncTimeUtc.ToCommonFormat(),
-                            bookStatus2);
+                            "The book was locally modified.\r\nPlease, upload.");
                         break;
                     case BookLocalRemoteObjectState.ServerModified:
-                        string bookStatus3 = "More recent version of the book is on the server.\r\nPlease, download.";
                         lblBookInfo.Text = string.Format(
                             formattingStringLong,
                             selectedItem.LocalBook.Name,
                             selectedItem.LocalBook.LastSyncTimeUtc.ToCommonFormat(),
                             selectedItem.RemoteBook.LastSyncTimeUtc.ToCommonFormat(),
-                            bookStatus3);
+                            "More recent version of the book is on the server.\r\nPlease, download.");
                         break;
                     case BookLocalRemoteObjectState.LocalOnly:
                         lblBookInfo.Text = string.Format(
@@ -576,7 +573,7 @@ namespace TeltaVio.Forms
 
         }
 
-        private void edtiBooktoolStripMenuItem_Click(object sender, EventArgs e)
+        private void editBookContextToolStripMenuItem_Click(object sender, EventArgs e)
         {
             editBook();
         }
