@@ -108,7 +108,7 @@ namespace TeltaVio.DAL
 			}
 			else if (result.IsSuccessful && result.Data != null && !result.Data.IsSuccessful)
 			{
-				this.OnResponseErrorInvoker(this,result,(BaseApiModel)result.Data);
+				this.OnResponseErrorInvoker(this,result,result.Data);
 			}
 
 			return result;
